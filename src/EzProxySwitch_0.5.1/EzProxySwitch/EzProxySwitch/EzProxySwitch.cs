@@ -13,8 +13,15 @@ namespace CalviNix.Garvedex.EzProxySwitch
             InitializeComponent();
             engine = new SwitchEngine();
             engine.OnDifference += new SettingDifferenceEvent(engine_OnDifference);
+            engine.OnErrorHappen += new ErrorEvent(engine_OnErrorHappen);
             engine.Entry();
             ss_bar.Items["tssl_proxy"].Text = string.Format("{0}:{1}",engine.Proxysetting.IP,engine.Proxysetting.Port);
+            ss_bar.Items["tsl_isenabled"].Text = engine.Proxysetting.Enable ? "代理中..." : "未使用代理";
+        }
+
+        void engine_OnErrorHappen(object sender, object PSArgs)
+        {
+            MessageBox.Show(Convert.ToString(PSArgs), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         void engine_OnDifference(object sender, object EventArgs)
@@ -28,6 +35,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
                     break;
                 case SettingsSelection.ConfigFile:
                     engine.UpateSettings(FromConfigFile);
+                    engine.SyncRegister();
                     break;
                 default://none
                     break;
