@@ -88,6 +88,15 @@ namespace CalviNix.Garvedex.EzProxySwitch.Tests
             Assert.True(fromFile.Enable);
             Assert.False(engine.Proxysetting.Enable);
 
+            //关闭代理后，浏览器仍保存着代理地址，与配置文件相同
+            SetBrowser(0, "10.1.2.3:8080");
+            File.WriteAllLines(cfgpath, new string[] { "10.1.2.3", "8080", "False" });
+            fromFile = null;
+            engine.Entry();
+            Assert.Null(fromFile);
+            Assert.Equal("10.1.2.3", engine.Proxysetting.IP);
+            Assert.Equal(8080, engine.Proxysetting.Port);
+
             File.WriteAllLines(cfgpath, new string[] { "10.1.2.3" });
             object error = null;
             engine.OnErrorHappen += delegate(object sender, object _message) { error = _message; };

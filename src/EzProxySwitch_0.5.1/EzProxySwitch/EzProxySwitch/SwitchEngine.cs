@@ -104,12 +104,12 @@ namespace CalviNix.Garvedex.EzProxySwitch
             {
                 regkey = Registry.CurrentUser.OpenSubKey(m_regpath, true);
                 int iProxyEnable = Convert.ToInt32(regkey.GetValue("ProxyEnable"));
-                if (iProxyEnable != 0)
+                string proxyinfo = Convert.ToString(regkey.GetValue("ProxyServer"));
+                if (iProxyEnable != 0 || proxyinfo != "")
                 {
-                    string proxyinfo = regkey.GetValue("ProxyServer").ToString();
                     setting.IP = proxyinfo.Split(':')[0];
                     setting.Port = Convert.ToInt32(proxyinfo.Split(':')[1]);
-                    setting.Enable = true;
+                    setting.Enable = iProxyEnable != 0;
                 }
             }
             catch (Exception)
