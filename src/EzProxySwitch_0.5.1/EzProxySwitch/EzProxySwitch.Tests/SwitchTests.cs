@@ -145,7 +145,7 @@ namespace CalviNix.Garvedex.EzProxySwitch.Tests
                     ((Button)cf.Controls["bt_ok"]).PerformClick();
                 });
                 ToolStripSplitButton menu = (ToolStripSplitButton)((StatusStrip)form.Controls["ss_bar"]).Items["toolStripSplitButton1"];
-                menu.DropDownItems["bUtToolStripMenuItem"].PerformClick();
+                menu.DropDownItems["设置代理地址ToolStripMenuItem"].PerformClick();
                 Assert.Equal("10.0.0.8:3128", Status(form, "tssl_proxy"));
                 Assert.Equal(new string[] { "10.0.0.8", "3128" }, File.ReadAllLines(cfgpath).Take(2));
             }

@@ -23,7 +23,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
             this.tssl_proxy = new System.Windows.Forms.ToolStripStatusLabel();
             this.tssl_split2 = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripSplitButton1 = new System.Windows.Forms.ToolStripSplitButton();
-            this.bUtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.设置代理地址ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.关于ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ss_bar.SuspendLayout();
             this.SuspendLayout();
@@ -81,7 +81,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
             // 
             this.toolStripSplitButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.toolStripSplitButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.bUtToolStripMenuItem,
+            this.设置代理地址ToolStripMenuItem,
             this.关于ToolStripMenuItem});
             this.toolStripSplitButton1.Image = ((System.Drawing.Image)(resources.GetObject("toolStripSplitButton1.Image")));
             this.toolStripSplitButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -89,12 +89,12 @@ namespace CalviNix.Garvedex.EzProxySwitch
             this.toolStripSplitButton1.Size = new System.Drawing.Size(32, 20);
             this.toolStripSplitButton1.Text = "toolStripSplitButton1";
             // 
-            // bUtToolStripMenuItem
+            // 设置代理地址ToolStripMenuItem
             // 
-            this.bUtToolStripMenuItem.Name = "bUtToolStripMenuItem";
-            this.bUtToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.bUtToolStripMenuItem.Text = "设置代理地址";
-            this.bUtToolStripMenuItem.Click += new System.EventHandler(this.bUtToolStripMenuItem_Click);
+            this.设置代理地址ToolStripMenuItem.Name = "设置代理地址ToolStripMenuItem";
+            this.设置代理地址ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.设置代理地址ToolStripMenuItem.Text = "设置代理地址";
+            this.设置代理地址ToolStripMenuItem.Click += new System.EventHandler(this.设置代理地址ToolStripMenuItem_Click);
             // 
             // 关于ToolStripMenuItem
             // 
@@ -123,7 +123,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
         private System.Windows.Forms.StatusStrip ss_bar;
         private System.Windows.Forms.ToolStripStatusLabel tsl_isenabled;
         private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton1;
-        private System.Windows.Forms.ToolStripMenuItem bUtToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 设置代理地址ToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel tssl_split1;
         private System.Windows.Forms.ToolStripStatusLabel tssl_proxy;
         private System.Windows.Forms.ToolStripStatusLabel tssl_split2;

@@ -57,7 +57,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
             }
         }
 
-        private void bUtToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 设置代理地址ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ConfigForm cf = new ConfigForm();
             if (cf.ShowDialog().Equals(DialogResult.OK))
