@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Net.Cache;
-using Microsoft.Win32;
 
 namespace CalviNix.Garvedex.EzProxySwitch
 {
