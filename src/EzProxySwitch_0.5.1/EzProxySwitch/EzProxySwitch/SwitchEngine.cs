@@ -123,8 +123,7 @@ namespace CalviNix.Garvedex.EzProxySwitch
         /// </summary>
         public void Entry()
         {
-            bool isConfig = File.Exists(cfgpath);
-            if (!isConfig)
+            if (!File.Exists(cfgpath))
             {
                 setting = new ProxySetting();
                 SyncBrowserSetting();
